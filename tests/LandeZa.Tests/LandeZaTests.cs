@@ -20,12 +20,12 @@ namespace LandeZa.Tests
         {
             using (var db = NewDb())
             {
-                var first = new DailyReizoko { Date = new DateTime(2026, 7, 3), reizoko = "Fridge A", FromOndo = "4.0" };
+                var first = new DailyReizoko { Date = new DateTime(2026, 7, 3), FromOndo = "4.0" };
+                var second = new DailyReizoko { Date = new DateTime(2026, 7, 4), FromOndo = "3.8" };
                 db.Insert(first);
-                db.Insert(new DailyReizoko { Date = new DateTime(2026, 7, 4), reizoko = "Fridge A" });
-                Assert.Equal(1, first.ID);
-                Assert.Equal(new[] { 1, 2 }, db.Table<DailyReizoko>().OrderBy(d => d.ID).ToList().ConvertAll(d => d.ID));
-                Assert.Equal("4.0", db.Get<DailyReizoko>(1).FromOndo);
+                db.Insert(second);
+                Assert.Equal(new[] { 1, 2 }, new[] { first.ID, second.ID });
+                Assert.Equal("3.8", db.Get<DailyReizoko>(2).FromOndo);
                 Assert.Equal(2, Program.CountUnsent(db));
 
                 first.send = true;
@@ -44,7 +44,8 @@ namespace LandeZa.Tests
 
                 db.Insert(new DbReizokoBiko { Name = "Door left open" });
                 db.Insert(new DbReizokoBiko { Name = "Door left open" });
-                Assert.Equal(new[] { 1, 2 }, db.Table<DbReizokoBiko>().Where(b => b.Name == "Door left open").OrderBy(b => b.ID).ToList().ConvertAll(b => b.ID));
+                Assert.Equal(2, db.Table<DbReizokoBiko>().Count(b => b.Name == "Door left open"));
+                Assert.Equal("Door left open", db.Get<DbReizokoBiko>(2).Name);
 
                 db.Insert(new DbReizokoStaff { MemberID = 1, Name = "Tanaka" });
                 Assert.Throws<SQLiteException>(() => db.Insert(new DbReizokoStaff { MemberID = 1, Name = "Sato" }));
